@@ -42,10 +42,10 @@ namespace ToolBarAndMenuDemo {
 
 		private void Toolbar3_MenuItemClick(object sender, MenuItemClickEventArgs e){
 
-			MenuItem newItem = e.EventItem;
-			// The clicked item itself is renamed and then added again to its parent's SubItems, so
-			// every click changes the label and grows the list.
-			newItem.Label = "新增的"+newItem.Label;
+			MenuItem newItem = new MenuItem();
+			// A new item named after the clicked one is added to its parent's SubItems, so
+			// every click grows the list and the clicked item stays as it was.
+			newItem.Label = "新增的"+e.EventItem.Label;
 			e.EventItem.Parent.SubItems.Add(newItem);
 
 		}

@@ -42,8 +42,8 @@ test_toolbar_menu_event() {
 		'工具条事件->你选中了:[Label=复制] [ID=Copy] [ICON=<img src="Common\Images\Office2003\Copy.gif">]'
 }
 test_dynamically_toolbar3_grows_submenu() {
-	get Dynamically.aspx && click Dynamically.aspx Toolbar3 0_1 && count '新增的乙' 2 &&
-		click Dynamically.aspx Toolbar3 0_0 && count '新增的乙' 2 && count '新增的甲' 2 && count "__doPostBack('Toolbar3'" 4
+	get Dynamically.aspx && click Dynamically.aspx Toolbar3 0_1 && click Dynamically.aspx Toolbar3 0_1 &&
+		has '>乙</a>' && lacks 新增的新增的 && count '新增的乙' 2 && count "__doPostBack('Toolbar3'" 4
 }
 test_dynamically_toolbar4_disables() {
 	get Dynamically.aspx && click Dynamically.aspx Toolbar4 0 && click Dynamically.aspx Toolbar4 2 &&
