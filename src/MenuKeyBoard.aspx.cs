@@ -31,7 +31,7 @@ namespace ToolBarAndMenuDemo {
 		/// </summary>
 		private void InitializeComponent()
 		{    
-			((MSPlus.Web.UI.WebControls.ToolBar)MSMenu1).MenuItemClick += new MSPlus.Web.UI.WebControls.MenuItemClickedEventHandler(this.MSMenu1_MenuItemClick);
+			MSMenu1.MenuItemClick += new MSPlus.Web.UI.WebControls.MenuItemClickedEventHandler(this.MSMenu1_MenuItemClick);
 			this.Load += new System.EventHandler(this.Page_Load);
 		}
 		#endregion

@@ -33,7 +33,7 @@ namespace ToolBarAndMenuDemo {
 		/// </summary>
 		private void InitializeComponent()
 		{    
-			((MSPlus.Web.UI.WebControls.ToolBar)MSMenu1).MenuItemClick += new MSPlus.Web.UI.WebControls.MenuItemClickedEventHandler(this.MSMenu1_MenuItemClick);
+			MSMenu1.MenuItemClick += new MSPlus.Web.UI.WebControls.MenuItemClickedEventHandler(this.MSMenu1_MenuItemClick);
 			ToolBar1.MenuItemClick += new MSPlus.Web.UI.WebControls.MenuItemClickedEventHandler(this.ToolBar1_MenuItemClick);
 			this.Load += new System.EventHandler(this.Page_Load);
 
